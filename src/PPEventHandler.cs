@@ -7,17 +7,17 @@ namespace SelleDor.WSA
         public OnListener Fail;
 
         /// <summary>
-        /// The constructor discards both listeners, so Success and Fail stay null after
+        /// The constructor stores success in Success and fail in Fail, so both are set from
         /// construction.
         /// </summary>
         public PPEventHandler(OnListener success, OnListener fail)
         {
-
+            Success = success; Fail = fail;
         }
 
         public void Invoke(bool success, string message)
         {
-            
+            if (success) Success?.Invoke(message); else Fail?.Invoke(message);
         }
     }    
 }

@@ -3,13 +3,13 @@ using System;
 namespace SelleDor.WSA
 {
     /// <summary>
-    /// Every member is an empty body returning the type's default, so no callback passed in is ever
+    /// Every platform call is an empty body returning the type's default, so no callback passed in is ever
     /// invoked.
     /// </summary>
     public static class PPFacade
     {
         /// <summary>
-        /// These events are declared but never raised here; the Invoke methods below do not fire
+        /// These events are raised here by the Invoke methods below, each with the message given to
         /// them.
         /// </summary>
         public static event Action<string> OnViewClose;
@@ -17,12 +17,12 @@ namespace SelleDor.WSA
         public static event Action<string> OnRetryPurchase;
         public static event Action<string> OnIncompletePurchase;
         /// <summary>
-        /// Calling these has no effect, so subscribers to the matching events are never notified.
+        /// Each of these raises its matching event with msg; with no subscriber it does nothing.
         /// </summary>
-        public static void InvokeOnViewClose(string msg) { }
-        public static void InvokeOnProfileChange(string msg) { }
-        public static void InvokeOnRetryPurchase(string msg) { }
-        public static void InvokeIncompletePurchase(string msg) { }
+        public static void InvokeOnViewClose(string msg) { OnViewClose?.Invoke(msg); }
+        public static void InvokeOnProfileChange(string msg) { OnProfileChange?.Invoke(msg); }
+        public static void InvokeOnRetryPurchase(string msg) { OnRetryPurchase?.Invoke(msg); }
+        public static void InvokeIncompletePurchase(string msg) { OnIncompletePurchase?.Invoke(msg); }
         public static void initialize(string jsonString) { }
         public static void setProperties(string jsonString) { }
         /// <summary>
